@@ -1,0 +1,21 @@
+namespace NetOpenX50 {
+    using System.Runtime.InteropServices;
+    
+    
+    [System.Runtime.InteropServices.GuidAttribute("51E35A76-62C9-46B9-AE81-DEB2C2CB6222")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface IDepoHareket {
+        
+        // YeniHucreHareketKalem() metodunu tanımla
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(201)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        NetOpenX50.HucreHareketKalem YeniHucreHareketKalem([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string HucreKodu);
+        
+        // HucreHareketSil() metodunu tanımla
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(211)]
+        void HucreHareketSil([System.Runtime.InteropServices.InAttribute()] int Index);
+    }
+}

@@ -1,0 +1,20 @@
+namespace NetOpenX50 {
+    using System.Runtime.InteropServices;
+    
+    
+    [System.Runtime.InteropServices.GuidAttribute("B447972E-7CBE-4AC0-B77F-301F80797506")]
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    public interface IDinamikDepo {
+        
+        // KalemleriHazirla() metodunu tanımla
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(203)]
+        void KalemleriHazirla();
+        
+        // HareketleriIsle() metodunu tanımla
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(207)]
+        void HareketleriIsle();
+    }
+}

@@ -1,0 +1,16 @@
+namespace NetOpenX50 {
+    using System.Runtime.InteropServices;
+    
+    
+    [System.Runtime.InteropServices.GuidAttribute("6A0168B5-609F-4FFB-B9CE-90D502B337E9")]
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    public interface IFatKosMalFazlasi {
+        
+        // get_Fazlalar() metodunu tanımla
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [System.Runtime.InteropServices.DispIdAttribute(203)]
+        double get_Fazlalar([System.Runtime.InteropServices.InAttribute()] int Index);
+    }
+}

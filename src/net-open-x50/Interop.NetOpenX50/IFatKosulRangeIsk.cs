@@ -1,0 +1,16 @@
+namespace NetOpenX50 {
+    using System.Runtime.InteropServices;
+    
+    
+    [System.Runtime.InteropServices.GuidAttribute("16C89BF2-0FB9-43AC-ADF8-F3852467AA0A")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.ComImport()]
+    public interface IFatKosulRangeIsk {
+        
+        // get_Iskler() metodunu tanımla
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [System.Runtime.InteropServices.DispIdAttribute(204)]
+        double get_Iskler([System.Runtime.InteropServices.InAttribute()] int Index);
+    }
+}
