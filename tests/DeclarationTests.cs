@@ -1,0 +1,55 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using NetOpenX50;
+using Xunit;
+
+public class DeclarationTests
+{
+    static readonly Type[] Types = typeof(Kernel).Assembly.GetTypes();
+
+    static Guid GuidOf(Type t) => new Guid(t.GetCustomAttribute<GuidAttribute>().Value);
+
+    [Fact]
+    public void CoclassInterfacesCarryTheirClassAndTheGuidOfTheInterfaceTheyExtend()
+    {
+        var wrong = Types.Where(t => t.IsInterface && t.IsDefined(typeof(CoClassAttribute))).Where(x =>
+        {
+            var cls = x.GetCustomAttribute<CoClassAttribute>().CoClass;
+            var bases = x.GetInterfaces();
+            var extended = bases.Single(i => bases.All(b => b == i || i.GetInterfaces().Contains(b)));
+            return !x.IsAssignableFrom(cls) || GuidOf(x) != GuidOf(extended);
+        }).Select(x => x.Name).ToList();
+        Assert.Empty(wrong);
+
+        var classes = Types.Where(t => t.IsClass && t.IsImport).ToList();
+        Assert.NotEmpty(classes);
+        var unjoined = classes.Where(c => c.GetInterfaces()
+            .Count(i => i.GetCustomAttribute<CoClassAttribute>()?.CoClass == c) != 1).Select(c => c.Name).ToList();
+        Assert.Empty(unjoined);
+    }
+
+    [Fact]
+    public void EveryMemberOfAClassIsReachedThroughOneOfItsInterfaces()
+    {
+        var unreachable = Types.Where(t => t.IsClass && t.IsImport).SelectMany(c =>
+        {
+            var mapped = c.GetInterfaces().SelectMany(i => c.GetInterfaceMap(i).TargetMethods).ToList();
+            return c.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+                .Where(m => !mapped.Contains(m)).Select(m => c.Name + "." + m.Name);
+        }).ToList();
+        Assert.Empty(unreachable);
+    }
+
+    [Fact]
+    public void EveryInterfaceThatAMemberTakesOrReturnsIsComImportWithAGuid()
+    {
+        var loose = Types.Where(t => t.IsImport).SelectMany(t => t.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+            .SelectMany(m => m.GetParameters().Select(p => p.ParameterType).Append(m.ReturnType))
+            .Select(p => p.IsByRef ? p.GetElementType() : p)
+            .Where(p => p.IsInterface && (!p.IsImport || !p.IsDefined(typeof(GuidAttribute))))
+            .Select(p => p.Name).Distinct().ToList();
+        Assert.Empty(loose);
+    }
+}
