@@ -31,7 +31,9 @@ namespace NetOpenX50.Server
         {
             if (argument is StandIn standIn)
                 return standIn.face.Name;
-            return argument is string text ? "\"" + text + "\"" : Convert.ToString(argument ?? "null", CultureInfo.InvariantCulture);
+            if (argument is string text)
+                return "\"" + text + "\"";
+            return argument == null ? "null" : Convert.ToString(argument, CultureInfo.InvariantCulture);
         }
 
         protected override object Invoke(MethodInfo member, object[] args)

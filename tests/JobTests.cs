@@ -239,7 +239,6 @@ public class JobTests
     [Fact]
     public void Job16_EveryCreatableClassIsActivatedAndAnswersItsInterface()
     {
-        Server.Start();
         var creatable = typeof(Kernel).Assembly.GetTypes().Where(t => t.IsClass && t.IsImport
             && t.GetCustomAttributes(typeof(TypeLibTypeAttribute), false).Cast<TypeLibTypeAttribute>().Any(a => a.Value.HasFlag(TypeLibTypeFlags.FCanCreate))).ToList();
         Assert.Contains(typeof(TopluFaturaClass), creatable);
