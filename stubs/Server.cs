@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 
 namespace NetOpenX50.Server
@@ -30,7 +31,7 @@ namespace NetOpenX50.Server
         {
             var id = clsid;
             var coclass = typeof(Kernel).Assembly.GetTypes().SingleOrDefault(t => t.IsClass && t.IsImport && t.GUID == id);
-            var face = coclass?.GetInterfaces().SingleOrDefault(i => (i.GetCustomAttributes(typeof(CoClassAttribute), false).FirstOrDefault() as CoClassAttribute)?.CoClass == coclass);
+            var face = coclass?.GetInterfaces().SingleOrDefault(i => i.GetCustomAttribute<CoClassAttribute>()?.CoClass == coclass);
             unknown = face == null ? IntPtr.Zero : Marshal.GetIUnknownForObject(StandIn.For(face));
             return face == null ? REGDB_E_CLASSNOTREG : 0;
         }

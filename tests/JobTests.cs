@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using NetOpenX50;
 using NetOpenX50.Server;
@@ -240,7 +241,7 @@ public class JobTests
     public void Job16_EveryCreatableClassIsActivatedAndAnswersItsInterface()
     {
         var creatable = typeof(Kernel).Assembly.GetTypes().Where(t => t.IsClass && t.IsImport
-            && t.GetCustomAttributes(typeof(TypeLibTypeAttribute), false).Cast<TypeLibTypeAttribute>().Any(a => a.Value.HasFlag(TypeLibTypeFlags.FCanCreate))).ToList();
+            && t.GetCustomAttribute<TypeLibTypeAttribute>()?.Value.HasFlag(TypeLibTypeFlags.FCanCreate) == true).ToList();
         Assert.Contains(typeof(TopluFaturaClass), creatable);
         foreach (var cls in creatable)
         {
