@@ -378,14 +378,14 @@ namespace NetOpenX50
     {
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x41), DispId(0xcc)]
         void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12e)]
-        void kayitDuzelt();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x130)]
-        bool kayitOku([In] TOkumaTipi OkumaTipi, [In, MarshalAs(UnmanagedType.BStr)] string Kisit = "");
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12f)]
-        void kayitSil();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12d)]
         void kayitYeni();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12e)]
+        void kayitDuzelt();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12f)]
+        void kayitSil();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x130)]
+        bool kayitOku([In] TOkumaTipi OkumaTipi, [In, MarshalAs(UnmanagedType.BStr)] string Kisit = "");
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x131)]
         void DorlevelTransaction([In] TTransactionTipi TransactionTipi);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x132)]
@@ -405,16 +405,14 @@ namespace NetOpenX50
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcc), TypeLibFunc(0x41)]
         void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x19a)]
-        void Calistir();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12e)]
-        void kayitDuzelt();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x130)]
-        bool kayitOku([In] TOkumaTipi OkumaTipi, [In, MarshalAs(UnmanagedType.BStr)] string Kisit = "");
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12f)]
-        void kayitSil();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12d)]
         void kayitYeni();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12e)]
+        void kayitDuzelt();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12f)]
+        void kayitSil();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x130)]
+        bool kayitOku([In] TOkumaTipi OkumaTipi, [In, MarshalAs(UnmanagedType.BStr)] string Kisit = "");
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x131)]
         void DorlevelTransaction([In] TTransactionTipi TransactionTipi);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x132)]
@@ -425,6 +423,8 @@ namespace NetOpenX50
         void BeginIPSBlockData();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x137)]
         void EndIPSBlockData();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x19a)]
+        void Calistir();
     }
 
     [ComImport, Guid("75A97957-FFCC-4218-BAC6-1A5D21B5BBB3"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]

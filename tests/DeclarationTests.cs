@@ -30,6 +30,10 @@ public class DeclarationTests
         Assert.Empty(unjoined);
     }
 
+    static int? DispIdOf(MethodInfo m) => m.GetCustomAttribute<DispIdAttribute>()?.Value;
+
+    static MethodInfo[] Declared(Type t) => t.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+
     [Fact]
     public void EveryMemberOfAClassIsReachedThroughOneOfItsInterfaces()
     {
@@ -40,6 +44,27 @@ public class DeclarationTests
                 .Where(m => !mapped.Contains(m)).Select(m => c.Name + "." + m.Name);
         }).ToList();
         Assert.Empty(unreachable);
+
+        // A class member answers to the DispId of the interface member that it implements.
+        var renumbered = Types.Where(t => t.IsClass && t.IsImport).SelectMany(c => c.GetInterfaces().SelectMany(i =>
+        {
+            var map = c.GetInterfaceMap(i);
+            return map.InterfaceMethods.Where((m, k) => DispIdOf(m) != DispIdOf(map.TargetMethods[k])).Select(m => c.Name + "." + m.Name);
+        })).Distinct().ToList();
+        Assert.Empty(renumbered);
+    }
+
+    [Fact]
+    public void EveryInterfaceBeginsWithTheMembersOfTheInterfacesItExtendsInTheirOrder()
+    {
+        // A dual interface's vtable is its base's, then its own members: a member out of place calls another slot of the server.
+        var misplaced = Types.Where(t => t.IsInterface && t.IsImport && Declared(t).Length > 0).SelectMany(i => i.GetInterfaces().Where(b =>
+        {
+            var own = Declared(i);
+            var inherited = Declared(b);
+            return inherited.Where((m, k) => k >= own.Length || own[k].Name != m.Name || DispIdOf(own[k]) != DispIdOf(m)).Any();
+        }).Select(b => i.Name + " : " + b.Name)).ToList();
+        Assert.Empty(misplaced);
     }
 
     [Fact]

@@ -21,7 +21,7 @@ namespace NetOpenX50
         public virtual extern bool kayitOku([In] TOkumaTipi OkumaTipi, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("")] string Kisit);
         [DispId(0x12f), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void kayitSil();
-        [DispId(0x12e), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x12d), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void kayitYeni();
         [DispId(302), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void kayitDuzelt();

@@ -22,7 +22,7 @@ namespace NetOpenX50
         public virtual extern bool kayitOku([In] TOkumaTipi OkumaTipi, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("")] string Kisit);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12f)]
         public virtual extern void kayitSil();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12e)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12d)]
         public virtual extern void kayitYeni();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(302)]
         public virtual extern void kayitDuzelt();
