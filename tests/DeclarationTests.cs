@@ -40,8 +40,7 @@ public class DeclarationTests
         var unreachable = Types.Where(t => t.IsClass && t.IsImport).SelectMany(c =>
         {
             var mapped = c.GetInterfaces().SelectMany(i => c.GetInterfaceMap(i).TargetMethods).ToList();
-            return c.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
-                .Where(m => !mapped.Contains(m)).Select(m => c.Name + "." + m.Name);
+            return Declared(c).Where(m => !mapped.Contains(m)).Select(m => c.Name + "." + m.Name);
         }).ToList();
         Assert.Empty(unreachable);
 
@@ -70,7 +69,7 @@ public class DeclarationTests
     [Fact]
     public void EveryInterfaceThatAMemberTakesOrReturnsIsComImportWithAGuid()
     {
-        var loose = Types.Where(t => t.IsImport).SelectMany(t => t.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+        var loose = Types.Where(t => t.IsImport).SelectMany(Declared)
             .SelectMany(m => m.GetParameters().Select(p => p.ParameterType).Append(m.ReturnType))
             .Select(p => p.IsByRef ? p.GetElementType() : p)
             .Where(p => p.IsInterface && (!p.IsImport || !p.IsDefined(typeof(GuidAttribute))))
