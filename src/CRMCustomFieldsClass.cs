@@ -1,0 +1,17 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace NetOpenX50
+{
+  [Guid("4EA8F4E1-BB88-43D8-834B-13BD91AFB51B")]
+  [TypeLibType((short)2)]
+  [ClassInterface((short) 0)]
+  [ComImport]
+  public class CRMCustomFieldsClass : ICRMCustomFields, CRMCustomFields
+  {
+    [DispId(210)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    public virtual extern string AlanItem([In] int Index);
+  }
+}

@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace NetOpenX50
+{
+    [ComImport, Guid("C5360561-CA0B-42C9-8917-5284AFEE26F2"), TypeLibType(4160)]
+    public interface FatKosulDetay { }
+}

@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace NetOpenX50
+{
+    [ComImport, Guid("A1A57C00-C51E-4FFF-AAB1-93F33BC8F455"), TypeLibType(4160)]
+    public interface FatParametre { }
+}

@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace NetOpenX50
+{
+    [ComImport, Guid("594CE3DF-AD6F-451C-836E-D81701939913"), TypeLibType(4160)]
+    public interface FatUst { }
+}

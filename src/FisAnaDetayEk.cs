@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace NetOpenX50
+{
+    [ComImport, Guid("1755BD93-3C2A-4971-80BB-BF474EF4FF8B"), TypeLibType(4160)]
+    public interface FisAnaDetayEk { }
+}

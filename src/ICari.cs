@@ -1,0 +1,75 @@
+using System;
+
+namespace NetOpenX50
+{
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("8E6281F5-3312-4770-80EA-7F149A328389")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    public interface ICari : IData {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(204)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
+        void HataVer(
+                    [System.Runtime.InteropServices.InAttribute()] int Kod, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Hata, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Detay);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(301)]
+        void kayitYeni();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(302)]
+        void kayitDuzelt();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(303)]
+        void kayitSil();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(304)]
+        bool kayitOku(
+                    [System.Runtime.InteropServices.InAttribute()] TOkumaTipi OkumaTipi, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute("")] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Kisit);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(305)]
+        void DorlevelTransaction(
+                    [System.Runtime.InteropServices.InAttribute()] TTransactionTipi TransactionTipi);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(306)]
+        void DorlevelLog(
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Aciklama);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(307)]
+        int getirAktifNDS(
+                    [System.Runtime.InteropServices.InAttribute()] TNDSTip NDSTip);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(310)]
+        void BeginIPSBlockData();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(311)]
+        void EndIPSBlockData();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(401)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        CariTemelBilgi TemelBilgi();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(402)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        CariEkBilgi EkBilgi();
+
+        [System.Runtime.InteropServices.DispIdAttribute(403)]
+        double RiskBul(
+                    [System.Runtime.InteropServices.InAttribute()] bool OrtakGruplarKumule, 
+                    [System.Runtime.InteropServices.InAttribute()] TCariRiskTipi RiskTipi, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string CariKodu, 
+                    [System.Runtime.InteropServices.InAttribute()] DateTime Tarih, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute("")] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string BelgeTipi, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute("")] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string BelgeNo);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(404)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        CariRiskBilgi RiskBilgiGetir(
+                    [System.Runtime.InteropServices.InAttribute()] bool OrtakGruplarKumule, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string CariKodu, 
+                    [System.Runtime.InteropServices.InAttribute()] DateTime Tarih, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string BelgeTipi, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string BelgeNo);
+    }
+}

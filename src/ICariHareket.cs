@@ -1,0 +1,51 @@
+namespace NetOpenX50
+{
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("56107E19-5A6C-4202-9444-32A6B261D2FA")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    public interface ICariHareket : IData2
+    {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(204)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
+        void HataVer(
+                    [System.Runtime.InteropServices.InAttribute()] int Kod, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Hata, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Detay);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(301)]
+        void kayitYeni();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(302)]
+        void kayitDuzelt();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(303)]
+        void kayitSil();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(304)]
+        bool kayitOku(
+                    [System.Runtime.InteropServices.InAttribute()] TOkumaTipi OkumaTipi, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute("")] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Kisit);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(305)]
+        void DorlevelTransaction(
+                    [System.Runtime.InteropServices.InAttribute()] TTransactionTipi TransactionTipi);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(306)]
+        void DorlevelLog(
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Aciklama);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(307)]
+        int getirAktifNDS(
+                    [System.Runtime.InteropServices.InAttribute()] TNDSTip NDSTip);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(310)]
+        void BeginIPSBlockData();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(311)]
+        void EndIPSBlockData();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(401)]
+        void SahalariTemizle();
+    }
+}

@@ -1,0 +1,30 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace NetOpenX50
+{
+    [ComImport, Guid("D1CACFE0-CB54-4D91-AFC3-069937BC1563"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IProje : IData
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(204), TypeLibFunc((short) 0x41)]
+        void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(301)]
+        void kayitYeni();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(302)]
+        void kayitDuzelt();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(303)]
+        void kayitSil();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(304)]
+        bool kayitOku([In] TOkumaTipi OkumaTipi, [In, MarshalAs(UnmanagedType.BStr)] string Kisit = "");
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(305)]
+        void DorlevelTransaction([In] TTransactionTipi TransactionTipi);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(306)]
+        void DorlevelLog([In, MarshalAs(UnmanagedType.BStr)] string Aciklama);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(307)]
+        int getirAktifNDS([In] TNDSTip NDSTip);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(310)]
+        void BeginIPSBlockData();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(311)]
+        void EndIPSBlockData();
+    }
+}

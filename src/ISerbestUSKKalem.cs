@@ -1,0 +1,30 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace NetOpenX50
+{
+    [ComImport, Guid("7BF3F341-E93E-4FE9-9417-11F16D1C53A4"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ISerbestUSKKalem : IData
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(65), DispId(204)]
+        void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(301)]
+        void kayitYeni();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(302)]
+        void kayitDuzelt();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(303)]
+        void kayitSil();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(304)]
+        bool kayitOku([In] TOkumaTipi OkumaTipi, [In, MarshalAs(UnmanagedType.BStr)] string Kisit = "");
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(305)]
+        void DorlevelTransaction([In] TTransactionTipi TransactionTipi);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(306)]
+        void DorlevelLog([In, MarshalAs(UnmanagedType.BStr)] string Aciklama);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(307)]
+        int getirAktifNDS([In] TNDSTip NDSTip);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(310)]
+        void BeginIPSBlockData();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(311)]
+        void EndIPSBlockData();
+    }
+}

@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace NetOpenX50
+{
+    [ComVisible(false)]
+    public interface IStDovEnfCevirEvents_Event { }
+}

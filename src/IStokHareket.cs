@@ -1,0 +1,34 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace NetOpenX50
+{
+    [ComImport, Guid("0FDD99D2-416E-48D7-BEFC-760421478061"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IStokHareket : IData2
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(65), DispId(204)]
+        void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(301)]
+        void kayitYeni();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(302)]
+        void kayitDuzelt();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(303)]
+        void kayitSil();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(304)]
+        bool kayitOku([In] TOkumaTipi OkumaTipi, [In, MarshalAs(UnmanagedType.BStr)] string Kisit = "");
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(305)]
+        void DorlevelTransaction([In] TTransactionTipi TransactionTipi);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(306)]
+        void DorlevelLog([In, MarshalAs(UnmanagedType.BStr)] string Aciklama);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(307)]
+        int getirAktifNDS([In] TNDSTip NDSTip);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(310)]
+        void BeginIPSBlockData();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(311)]
+        void EndIPSBlockData();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(401)]
+        void SahalariTemizle();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(501)]
+        void ReceteliKayit([In] TUretSonDepo UretSonDepo, [In] bool YariMamuldeStokKullan, [In] bool MaliyetlerCarpilsin);
+    }
+}

@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace NetOpenX50
+{
+    [ComImport, Guid("0DB68D20-8080-490D-B9A7-E05A0139721B"), TypeLibType(4160)]
+    public interface IhracatKapatmaBilgi { }
+}

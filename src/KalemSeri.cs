@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace NetOpenX50
+{
+    [ComImport, Guid("D39A6421-901A-44E6-A315-D364C91BB651"), TypeLibType(4160)]
+    public interface KalemSeri { }
+}

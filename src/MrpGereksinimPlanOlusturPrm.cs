@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace NetOpenX50
+{
+    [ComImport, Guid("C5B460B2-53C0-4ECD-A06C-C55B75FB362A"), TypeLibType(4160)]
+    public interface MrpGereksinimPlanOlusturPrm { }
+}

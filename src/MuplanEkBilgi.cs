@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace NetOpenX50
+{
+    [ComImport, Guid("B3F65C5D-D294-4934-8EF2-0FBF83CB3384"), TypeLibType(4160)]
+    public interface MuplanEkBilgi { }
+}

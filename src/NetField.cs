@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace NetOpenX50
+{
+    [ComImport, Guid("4BC5700D-51C4-4D70-BF3F-F7E98D2E95E2"), TypeLibType(4160)]
+    public interface NetField { }
+}

@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace NetOpenX50
+{
+    [ComImport, Guid("01D6FD23-94A4-4EBB-B76C-56C9BDD60661"), TypeLibType(4160)]
+    public interface Sirket { }
+}

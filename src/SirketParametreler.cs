@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace NetOpenX50
+{
+    [ComImport, Guid("C081658F-306C-465D-9C75-E85A6FABE662"), TypeLibType(4160)]
+    public interface SirketParametreler { }
+}
