@@ -5,8 +5,6 @@ namespace NetOpenX50
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
     public interface IAccountIntegration : IMerkez {
 
-        #region Methodlar
-
         [System.Runtime.InteropServices.DispIdAttribute(204)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
         void HataVer(
@@ -25,7 +23,5 @@ namespace NetOpenX50
         [System.Runtime.InteropServices.DispIdAttribute(303)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         AccountRecord NewAccountRecord();
-
-        #endregion
     }
 }

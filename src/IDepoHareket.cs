@@ -7,13 +7,11 @@ namespace NetOpenX50 {
     [System.Runtime.InteropServices.ComImport()]
     public interface IDepoHareket {
         
-        // YeniHucreHareketKalem() metodunu tanımla
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(201)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         NetOpenX50.HucreHareketKalem YeniHucreHareketKalem([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string HucreKodu);
         
-        // HucreHareketSil() metodunu tanımla
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(211)]
         void HucreHareketSil([System.Runtime.InteropServices.InAttribute()] int Index);

@@ -7,12 +7,10 @@ namespace NetOpenX50 {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
     public interface IDinamikDepo {
         
-        // KalemleriHazirla() metodunu tanımla
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(203)]
         void KalemleriHazirla();
         
-        // HareketleriIsle() metodunu tanımla
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(207)]
         void HareketleriIsle();

@@ -7,39 +7,32 @@ namespace NetOpenX50 {
     [System.Runtime.InteropServices.ComImport()]
     public interface IFatKalem {
         
-        // SeriEkle() metodunu tanımla
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(299)]
         int SeriEkle([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Seri1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Seri2, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Aciklama1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Aciklama2, [System.Runtime.InteropServices.InAttribute()] double Miktar);
         
-        // SeriSil() metodunu tanımla
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(336)]
         void SeriSil([System.Runtime.InteropServices.InAttribute()] int SeriIndex);
         
-        // SeriOku() metodunu tanımla
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(337)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         KalemSeri SeriOku([System.Runtime.InteropServices.InAttribute()] int Index);
         
-        // get_BRCevrim() metodunu tanımla
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.InteropServices.DispIdAttribute(301)]
         double get_BRCevrim([System.Runtime.InteropServices.InAttribute()] int Index);
         
-        // KarmaKoliIsle() metodunu tanımla
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(335)]
         void KarmaKoliIsle();
         
-        // KarmaKoliGuncelle() metodunu tanımla
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(339)]
         void KarmaKoliGuncelle();
         
-        // AsortiKalemIsle() metodunu tanımla
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(343)]
         void AsortiKalemIsle([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string AsortiKod, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string AozDegerKod, [System.Runtime.InteropServices.InAttribute()] int SetMiktar, [System.Runtime.InteropServices.InAttribute()] double Fiyat);

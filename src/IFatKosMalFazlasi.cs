@@ -7,7 +7,6 @@ namespace NetOpenX50 {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
     public interface IFatKosMalFazlasi {
         
-        // get_Fazlalar() metodunu tanımla
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.InteropServices.DispIdAttribute(203)]

@@ -7,7 +7,6 @@ namespace NetOpenX50 {
     [System.Runtime.InteropServices.ComImport()]
     public interface IFatKosulRangeIsk {
         
-        // get_Iskler() metodunu tanımla
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.InteropServices.DispIdAttribute(204)]
