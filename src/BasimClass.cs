@@ -3,14 +3,14 @@ using System.Runtime.InteropServices;
 
 namespace NetOpenX50
 {
-  [TypeLibType((short)2)]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   [ComImport]
   [Guid("A4DD5FCF-ADB8-48B9-8B51-341ACBB40A2E")]
-  [ClassInterface((short) 0)]
+  [ClassInterface(ClassInterfaceType.None)]
   public class BasimClass : IBasim, Basim
   {
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short) 65)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
     [DispId(204)]
     public virtual extern void HataVer([In] int Kod, [MarshalAs(UnmanagedType.BStr), In] string Hata, [MarshalAs(UnmanagedType.BStr), In] string Detay);
 

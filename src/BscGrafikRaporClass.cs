@@ -3,15 +3,15 @@ using System.Runtime.InteropServices;
 
 namespace NetOpenX50
 {
-  [ClassInterface((short) 0)]
-  [TypeLibType((short)2)]
+  [ClassInterface(ClassInterfaceType.None)]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   [Guid("1A0A378C-C514-440E-BFA6-D358936470DF")]
   [ComImport]
   public class BscGrafikRaporClass : IBscGrafikRapor, BscGrafikRapor
   {
     [DispId(204)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short) 65)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
     public virtual extern void HataVer([In] int Kod, [MarshalAs(UnmanagedType.BStr), In] string Hata, [MarshalAs(UnmanagedType.BStr), In] string Detay);
 
     [DispId(301)]

@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace NetOpenX50
 {
   [Guid("4EA8F4E1-BB88-43D8-834B-13BD91AFB51B")]
-  [TypeLibType((short)2)]
-  [ClassInterface((short) 0)]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+  [ClassInterface(ClassInterfaceType.None)]
   [ComImport]
   public class CRMCustomFieldsClass : ICRMCustomFields, CRMCustomFields
   {

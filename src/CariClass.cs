@@ -4,15 +4,15 @@ using System.Runtime.InteropServices;
 
 namespace NetOpenX50
 {
-  [ClassInterface((short) 0)]
+  [ClassInterface(ClassInterfaceType.None)]
   [ComImport]
-  [TypeLibType((short)2)]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   [Guid("74479928-4329-4726-843A-44D1A978663E")]
   public class CariClass : ICari, Cari
   {
     [DispId(204)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short) 65)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
     public virtual extern void HataVer([In] int Kod, [MarshalAs(UnmanagedType.BStr), In] string Hata, [MarshalAs(UnmanagedType.BStr), In] string Detay);
 
     [MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,12 +4,12 @@ using System.Runtime.InteropServices;
 namespace NetOpenX50
 {
   [Guid("B356A989-CE2B-40CB-94F8-50B055BB4DD9")]
-  [ClassInterface((short) 0)]
+  [ClassInterface(ClassInterfaceType.None)]
   [ComImport]
-  [TypeLibType((short)2)]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   public class CariHareketClass : ICariHareket, CariHareket
   {
-    [TypeLibFunc((short) 65)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
     [DispId(204)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void HataVer([In] int Kod, [MarshalAs(UnmanagedType.BStr), In] string Hata, [MarshalAs(UnmanagedType.BStr), In] string Detay);

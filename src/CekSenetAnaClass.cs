@@ -4,14 +4,14 @@ using System.Runtime.InteropServices;
 namespace NetOpenX50
 {
   [Guid("5832E96E-96E1-4450-A4C4-454D9E962C42")]
-  [ClassInterface((short) 0)]
-  [TypeLibType((short)2)]
+  [ClassInterface(ClassInterfaceType.None)]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   [ComImport]
   public class CekSenetAnaClass : ICekSenetAna, CekSenetAna
   {
     [DispId(204)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short) 65)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
     public virtual extern void HataVer([In] int Kod, [MarshalAs(UnmanagedType.BStr), In] string Hata, [MarshalAs(UnmanagedType.BStr), In] string Detay);
 
     [DispId(301)]

@@ -6,7 +6,7 @@ namespace NetOpenX50
     [ClassInterface(ClassInterfaceType.None), Guid("31D4115A-8EC3-4968-B8D7-7E7D2B9EFF51"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class DekomasClass : IDekomas, Dekomas
     {
-        [DispId(0xcc), TypeLibFunc((short) 0x41), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0xcc), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x12d)]
         public virtual extern void kayitYeni();

@@ -6,7 +6,7 @@ namespace NetOpenX50
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("9D0E510B-7041-4CCE-B076-205E60B575BD"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("NetOpenX50.IDepTransMuhEvents\0\0")]
     public class DepTransMuhClass : IDepTransMuh, DepTransMuh, IDepTransMuhEvents_Event
     {
-        [TypeLibFunc((short) 0x41), DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [DispId(0x12d), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void kayitYeni();

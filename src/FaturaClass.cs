@@ -1,13 +1,13 @@
 namespace NetOpenX50
 {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("A3E6C34B-8833-45F6-BE80-60E4B1A775C2")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class FaturaClass : NetOpenX50.IFatura, NetOpenX50.Fatura
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(204)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void HataVer(int Kod, string Hata, string Detay);
         

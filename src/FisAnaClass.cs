@@ -2,13 +2,13 @@ namespace NetOpenX50
 {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("9B55EC24-23E1-4A68-A94C-0F8E5AAD7CE4")]
     public class FisAnaClass : NetOpenX50.IFisAna, NetOpenX50.FisAna
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(204)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void HataVer(int Kod, string Hata, string Detay);
         [global::System.Runtime.InteropServices.DispIdAttribute(301)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -2,13 +2,13 @@ namespace NetOpenX50
 {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("0C7A9FB9-BD8E-4670-8939-4FBFC83D9491")]
     public class HizliTahsilatAnaClass : NetOpenX50.IHizliTahsilatAna, NetOpenX50.HizliTahsilatAna
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(204)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void HataVer(int Kod, string Hata, string Detay);
         [global::System.Runtime.InteropServices.DispIdAttribute(301)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -2,7 +2,7 @@ namespace NetOpenX50
 {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("348544B6-9037-4584-AB62-958CAD35BB30")]
     public class HucreHareketKalemClass : NetOpenX50.IHucreHareketKalem, NetOpenX50.HucreHareketKalem
     {

@@ -6,7 +6,7 @@ namespace NetOpenX50
     [ComImport, Guid("42D5811B-20E0-4000-B02B-43C1CE8C3FED"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IBasim : IMerkez
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 65), DispId(204)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(204)]
         void HataVer([In] int Kod, [MarshalAs(UnmanagedType.BStr), In] string Hata, [MarshalAs(UnmanagedType.BStr), In] string Detay);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(301)]
         bool FaturaBasim([In] TFaturaTip FaturaTipi, [MarshalAs(UnmanagedType.BStr), In] string FatNo, [MarshalAs(UnmanagedType.BStr), In] string CariKodu);

@@ -2,12 +2,12 @@ namespace NetOpenX50
 {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("56107E19-5A6C-4202-9444-32A6B261D2FA")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICariHareket : IData2
     {
         
         [System.Runtime.InteropServices.DispIdAttribute(204)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void HataVer(
                     [System.Runtime.InteropServices.InAttribute()] int Kod, 
                     [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Hata, 

@@ -3,7 +3,7 @@ namespace NetOpenX50 {
     
     
     [System.Runtime.InteropServices.GuidAttribute("51E35A76-62C9-46B9-AE81-DEB2C2CB6222")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IDepoHareket {
         

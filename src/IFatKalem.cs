@@ -3,7 +3,7 @@ namespace NetOpenX50 {
     
     
     [System.Runtime.InteropServices.GuidAttribute("A4B28683-7BD6-4664-8239-9CCC52BD3F3F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IFatKalem {
         

@@ -3,7 +3,7 @@ namespace NetOpenX50 {
     
     
     [System.Runtime.InteropServices.GuidAttribute("16C89BF2-0FB9-43AC-ADF8-F3852467AA0A")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IFatKosulRangeIsk {
         

@@ -4,13 +4,13 @@ using System.Runtime.InteropServices;
 namespace NetOpenX50
 {
 	[Guid("DD2CF93F-8E5B-4997-9095-14AF6165A067")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IIReceteAna : IData
 	{
 		[DispId(204)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		void HataVer([In] int Kod, [In] [MarshalAs(UnmanagedType.BStr)] string Hata, [In] [MarshalAs(UnmanagedType.BStr)] string Detay);
 
 		[DispId(301)]

@@ -4,12 +4,12 @@ using System.Runtime.InteropServices;
 namespace NetOpenX50
 {
 	[Guid("986DA974-04BF-4A62-9BA1-FDADF59D664B")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IIsEmri : IData
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[DispId(204)]
 		void HataVer([In] int Kod, [In] [MarshalAs(UnmanagedType.BStr)] string Hata, [In] [MarshalAs(UnmanagedType.BStr)] string Detay);
 

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace NetOpenX50
 {
 	[Guid("1F86C36E-21BD-4902-A583-3996D1CF5264")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IKalemDetay
 	{

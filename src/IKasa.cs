@@ -4,13 +4,13 @@ using System.Runtime.InteropServices;
 namespace NetOpenX50
 {
 	[Guid("1DBEC6AD-CF76-4CE5-B6E8-BE8D946E6BF0")]
-	[TypeLibType(4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IKasa : IData
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(204)]
-		[TypeLibFunc(65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		void HataVer([In] int Kod, [In] [MarshalAs(UnmanagedType.BStr)] string Hata, [In] [MarshalAs(UnmanagedType.BStr)] string Detay);
 
 		[DispId(301)]
@@ -51,7 +51,7 @@ namespace NetOpenX50
 
 		[DispId(439)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		bool KasaIslem([In] TKasaIslem IslemTipi);
 
 		[DispId(418)]

@@ -6,7 +6,7 @@ namespace NetOpenX50
     [ComImport, Guid("2C8DE6D0-5674-4508-97A7-4EDECFA1FB92"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMaliGrup : IData2
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x41), DispId(0xcc)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(0xcc)]
         void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12d)]
         void kayitYeni();

@@ -6,7 +6,7 @@ namespace NetOpenX50
     [ComImport, Guid("3FBB1D65-EBA9-4E43-A336-AC1C6FC423C9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMuPlan : IData
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(204), TypeLibFunc((short) 0x41)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(204), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(301)]
         void kayitYeni();

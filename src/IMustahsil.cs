@@ -6,7 +6,7 @@ namespace NetOpenX50
     [ComImport, Guid("0001D319-53B0-4EBF-BE91-3A36F501B72A"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMustahsil : IData
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(204), TypeLibFunc((short) 0x41)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(204), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(301)]
         void kayitYeni();

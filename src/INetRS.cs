@@ -6,7 +6,7 @@ namespace NetOpenX50
     [ComImport, Guid("A66442EA-C7DF-4699-9818-E63848EEBF48"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface INetRS : IData
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(204), TypeLibFunc((short) 0x41)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(204), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(301)]
         void kayitYeni();

@@ -6,7 +6,7 @@ namespace NetOpenX50
     [ComImport, Guid("D1CACFE0-CB54-4D91-AFC3-069937BC1563"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IProje : IData
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(204), TypeLibFunc((short) 0x41)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(204), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(301)]
         void kayitYeni();

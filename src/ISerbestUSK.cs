@@ -6,7 +6,7 @@ namespace NetOpenX50
     [ComImport, Guid("75A97957-FFCC-4218-BAC6-1A5D21B5BBB3"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISerbestUSK : IData
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(65), DispId(204)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(204)]
         void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(301)]
         void kayitYeni();

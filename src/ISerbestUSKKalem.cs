@@ -6,7 +6,7 @@ namespace NetOpenX50
     [ComImport, Guid("7BF3F341-E93E-4FE9-9417-11F16D1C53A4"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISerbestUSKKalem : IData
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(65), DispId(204)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(204)]
         void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(301)]
         void kayitYeni();

@@ -6,7 +6,7 @@ namespace NetOpenX50
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("62AC46EC-63D7-42F0-ACDA-76F0B611F7E6")]
     public interface IStDovEnfCevir : IData
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(65), DispId(204)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(204)]
         void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(301)]
         void kayitYeni();

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace NetOpenX50
 {
-    [ComImport, TypeLibType((short) 0x1000), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("DA03E300-DAF0-457f-A92E-200D92C2FA9D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("DA03E300-DAF0-457f-A92E-200D92C2FA9D")]
     public interface IStDovEnfCevirEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)]

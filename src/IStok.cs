@@ -6,7 +6,7 @@ namespace NetOpenX50
     [ComImport, Guid("A39766CF-3234-4196-ACA3-5EEB4CC2862F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IStok : IData
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(65), DispId(204)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(204)]
         void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(301)]
         void kayitYeni();

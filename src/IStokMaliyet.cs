@@ -3,13 +3,13 @@ using System.Runtime.InteropServices;
 
 namespace NetOpenX50
 {
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("C88C1317-19C7-43F6-933A-19A9A271A096")]
     [ComImport]
     public interface IStokMaliyet : IData
     {
         [DispId(204)]
-        [TypeLibFunc((short)65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void HataVer([In] int Kod, [In][MarshalAs(UnmanagedType.BStr)] string Hata, [In][MarshalAs(UnmanagedType.BStr)] string Detay);
         

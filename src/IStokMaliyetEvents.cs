@@ -5,7 +5,7 @@ namespace NetOpenX50
 {
     [Guid("90239B83-5F5D-4A4F-AC9E-DD61F85F7D3F")]
     [ComImport]
-    [TypeLibType((short)4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IStokMaliyetEvents
     {

@@ -5,12 +5,12 @@ namespace NetOpenX50
 {
     [Guid("74A778A2-94F9-45BB-A5D5-797CEDBB7FD4")]
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IStokPH : IData
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(204)]
-        [TypeLibFunc((short)65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void HataVer([In] int Kod, [In][MarshalAs(UnmanagedType.BStr)] string Hata, [In][MarshalAs(UnmanagedType.BStr)] string Detay);
         
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -5,7 +5,7 @@ namespace NetOpenX50
 {
     [Guid("C24C633B-D0F3-4505-99BF-637E68B434D6")]
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISubIsEmri
     {
         [DispId(236)]

@@ -5,7 +5,7 @@ namespace NetOpenX50
 {
     [Guid("2C4B2EFB-CAB3-4B30-9879-7F887C7F1508")]
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISubIsEmriAna
     {
         [DispId(202)]

@@ -5,7 +5,7 @@ namespace NetOpenX50
 {
     [Guid("E7F84841-54FA-43E0-A6AC-5B555E4F34A5")]
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISubIsEmriKaynak
     {
         [DispId(203)]

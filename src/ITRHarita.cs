@@ -5,7 +5,7 @@ namespace NetOpenX50
 {
     [Guid("62E2768E-8578-4398-A774-D8C560FCB8CF")]
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ITRHarita
     {
         [DispId(201)]

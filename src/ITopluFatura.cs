@@ -5,7 +5,7 @@ namespace NetOpenX50
 {
     [Guid("91B1AD02-04AA-41B6-955F-99A072F566AC")]
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ITopluFatura
     {
         [DispId(229)]

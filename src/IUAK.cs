@@ -5,7 +5,7 @@ namespace NetOpenX50
 {
     [Guid("E60CB81C-1FF6-4D87-AD65-653CF66BA985")]
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IUAK
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -5,12 +5,12 @@ namespace NetOpenX50
 {
     [Guid("B3A280A6-3FBC-4FAA-9A1E-94EB2FA70F3D")]
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IUretim : IData2
     {
         [DispId(204)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void HataVer([In] int Kod, [In][MarshalAs(UnmanagedType.BStr)] string Hata, [In][MarshalAs(UnmanagedType.BStr)] string Detay);
         
         [DispId(301)]

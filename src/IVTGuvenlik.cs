@@ -5,7 +5,7 @@ namespace NetOpenX50
 {
     [Guid("2E1367BC-E4A5-4A14-82F2-D98E64499B4B")]
     [ComImport]
-    [TypeLibType(4176)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVTGuvenlik
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

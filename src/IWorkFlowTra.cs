@@ -5,12 +5,12 @@ namespace NetOpenX50
 {
     [Guid("B01A49FA-574F-432D-8B53-58C2AEC1B3AC")]
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWorkFlowTra : IData
     {
         [DispId(204)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void HataVer([In] int Kod, [In][MarshalAs(UnmanagedType.BStr)] string Hata, [In][MarshalAs(UnmanagedType.BStr)] string Detay);
         
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -5,13 +5,13 @@ namespace NetOpenX50
 {
     [ComImport]
     [Guid("F2955C66-471D-4808-988B-786F81D25178")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class IsEmriClass : IIsEmri, IsEmri
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(204)]
-        [TypeLibFunc((short)65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern void HataVer([In] int Kod, [In][MarshalAs(UnmanagedType.BStr)] string Hata, [In][MarshalAs(UnmanagedType.BStr)] string Detay);
         
         [DispId(301)]

@@ -6,7 +6,7 @@ namespace NetOpenX50
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("3BB6D0B2-7969-4D2F-A5B0-420BE7EB8019"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class MuPlanClass : IMuPlan, MuPlan
     {
-        [DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x41)]
+        [DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x12e)]
         public virtual extern void kayitDuzelt();

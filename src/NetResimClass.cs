@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 namespace NetOpenX50
 {
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("59B895E9-5EDF-45D2-B61C-4BE8C66C928F")]
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]

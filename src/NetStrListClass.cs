@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 namespace NetOpenX50
 {
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("FB23AC4E-3833-4249-9D24-C68B71B75BCE")]
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 namespace NetOpenX50
 {
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("1322D1A3-2B65-45DC-9E7B-9CF851F6229E")]
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]

@@ -4,14 +4,14 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 namespace NetOpenX50
 {
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("31FD0AA4-B4F7-4D66-8C4E-9D54A696EC11")]
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class ProjeClass : IProje, Proje
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[DispId(204)]
 		public virtual extern void HataVer([In] int Kod, [In] [MarshalAs(UnmanagedType.BStr)] string Hata, [In] [MarshalAs(UnmanagedType.BStr)] string Detay);
 

@@ -4,13 +4,13 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 namespace NetOpenX50
 {
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("36AC4961-90B6-48A0-A27E-BCE14D246CB2")]
 	public class SerbestUSKClass : ISerbestUSK, SerbestUSK
 	{
-		[TypeLibFunc(65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[DispId(204)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void HataVer([In] int Kod, [In] [MarshalAs(UnmanagedType.BStr)] string Hata, [In] [MarshalAs(UnmanagedType.BStr)] string Detay);

@@ -4,14 +4,14 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 namespace NetOpenX50
 {
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("AFF70828-9E91-43AB-A616-13CA9C73234B")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class SerbestUSKKalemClass : ISerbestUSKKalem, SerbestUSKKalem
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[DispId(204)]
 		public virtual extern void HataVer([In] int Kod, [In] [MarshalAs(UnmanagedType.BStr)] string Hata, [In] [MarshalAs(UnmanagedType.BStr)] string Detay);
 

@@ -4,7 +4,7 @@ namespace NetOpenX50
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [ComSourceInterfaces("NetOpenX50.IStDovEnfCevirEvents\0\0"), Guid("3BDFC67D-9A89-48EF-95E4-3D2D0E6B2426"), TypeLibType((short) 2), ComImport(), ClassInterface((short) 0)]
+    [ComSourceInterfaces("NetOpenX50.IStDovEnfCevirEvents\0\0"), Guid("3BDFC67D-9A89-48EF-95E4-3D2D0E6B2426"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport(), ClassInterface(ClassInterfaceType.None)]
     public class StDovEnfCevirClass : IStDovEnfCevir, StDovEnfCevir, IStDovEnfCevirEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(310)]
@@ -13,7 +13,7 @@ namespace NetOpenX50
         public virtual extern void Calistir();
         [DispId(311), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void EndIPSBlockData();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcc), TypeLibFunc(0x41)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcc), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [MarshalAs(UnmanagedType.BStr), In] string Detay);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x133)]
         public virtual extern int getirAktifNDS([In] TNDSTip NDSTip);

@@ -4,7 +4,7 @@ namespace NetOpenX50
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [Guid("9B59AAC8-70D9-435D-B8FE-8DE8C6877EB5"), TypeLibType((short) 2), ComImport(), ClassInterface((short) 0)]
+    [Guid("9B59AAC8-70D9-435D-B8FE-8DE8C6877EB5"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport(), ClassInterface(ClassInterfaceType.None)]
     public class StokClass : IStok, Stok
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(310)]
@@ -14,7 +14,7 @@ namespace NetOpenX50
         public virtual extern StokEkBilgi EkBilgi();
         [DispId(311), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void EndIPSBlockData();
-        [DispId(0xcc), TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0xcc), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [DispId(0x133), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int getirAktifNDS([In] TNDSTip NDSTip);

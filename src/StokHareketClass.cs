@@ -4,14 +4,14 @@ namespace NetOpenX50
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    [ClassInterface((short) 0), Guid("AD295779-D8A5-4912-A97C-B4CF66F05FDE"), ComImport(), TypeLibType((short) 2)]
+    [ClassInterface(ClassInterfaceType.None), Guid("AD295779-D8A5-4912-A97C-B4CF66F05FDE"), ComImport(), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class StokHareketClass : IStokHareket, StokHareket
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(310)]
         public virtual extern void BeginIPSBlockData();
         [DispId(311), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void EndIPSBlockData();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcc), TypeLibFunc(0x41)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcc), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x133)]
         public virtual extern int getirAktifNDS([In] TNDSTip NDSTip);
