@@ -1,6 +1,6 @@
 namespace NetOpenX50
 {
-        [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("9A8B9092-27FC-4FAF-B81E-E16EA054889D")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IAmbarFisMuh : IData {
