@@ -9,6 +9,8 @@ public class DeclarationTests
 {
     static readonly Type[] Types = typeof(Kernel).Assembly.GetTypes();
 
+    static readonly Type[] Classes = Types.Where(t => t.IsClass && t.IsImport).ToArray();
+
     static Guid GuidOf(Type t) => new Guid(t.GetCustomAttribute<GuidAttribute>().Value);
 
     [Fact]
@@ -23,9 +25,8 @@ public class DeclarationTests
         }).Select(x => x.Name).ToList();
         Assert.Empty(wrong);
 
-        var classes = Types.Where(t => t.IsClass && t.IsImport).ToList();
-        Assert.NotEmpty(classes);
-        var unjoined = classes.Where(c => c.GetInterfaces()
+        Assert.NotEmpty(Classes);
+        var unjoined = Classes.Where(c => c.GetInterfaces()
             .Count(i => i.GetCustomAttribute<CoClassAttribute>()?.CoClass == c) != 1).Select(c => c.Name).ToList();
         Assert.Empty(unjoined);
     }
@@ -37,7 +38,7 @@ public class DeclarationTests
     [Fact]
     public void EveryMemberOfAClassIsReachedThroughOneOfItsInterfaces()
     {
-        var unreachable = Types.Where(t => t.IsClass && t.IsImport).SelectMany(c =>
+        var unreachable = Classes.SelectMany(c =>
         {
             var mapped = c.GetInterfaces().SelectMany(i => c.GetInterfaceMap(i).TargetMethods).ToList();
             return Declared(c).Where(m => !mapped.Contains(m)).Select(m => c.Name + "." + m.Name);
@@ -45,7 +46,7 @@ public class DeclarationTests
         Assert.Empty(unreachable);
 
         // A class member answers to the DispId of the interface member that it implements.
-        var renumbered = Types.Where(t => t.IsClass && t.IsImport).SelectMany(c => c.GetInterfaces().SelectMany(i =>
+        var renumbered = Classes.SelectMany(c => c.GetInterfaces().SelectMany(i =>
         {
             var map = c.GetInterfaceMap(i);
             return map.InterfaceMethods.Where((m, k) => DispIdOf(m) != DispIdOf(map.TargetMethods[k])).Select(m => c.Name + "." + m.Name);
@@ -57,12 +58,12 @@ public class DeclarationTests
     public void EveryInterfaceBeginsWithTheMembersOfTheInterfacesItExtendsInTheirOrder()
     {
         // A dual interface's vtable is its base's, then its own members: a member out of place calls another slot of the server.
-        var misplaced = Types.Where(t => t.IsInterface && t.IsImport && Declared(t).Length > 0).SelectMany(i => i.GetInterfaces().Where(b =>
+        var misplaced = Types.Where(t => t.IsInterface && t.IsImport && Declared(t).Length > 0).SelectMany(i =>
         {
             var own = Declared(i);
-            var inherited = Declared(b);
-            return inherited.Where((m, k) => k >= own.Length || own[k].Name != m.Name || DispIdOf(own[k]) != DispIdOf(m)).Any();
-        }).Select(b => i.Name + " : " + b.Name)).ToList();
+            return i.GetInterfaces().Where(b => Declared(b).Where((m, k) => k >= own.Length || own[k].Name != m.Name || DispIdOf(own[k]) != DispIdOf(m)).Any())
+                .Select(b => i.Name + " : " + b.Name);
+        }).ToList();
         Assert.Empty(misplaced);
     }
 
